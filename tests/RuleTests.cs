@@ -112,7 +112,7 @@ public class RuleTests : DatabaseTest
 	public void AnInsertThatBreaksNotNullFailsAndStoresNothing()
 	{
 		var status = new StatusUpdate { Account = new Account { Username = "ann" }, DashBoard = new DashBoard() };
-		Assert.ThrowsAny<Exception>(() => Store(status));
+		Assert.ThrowsAny<System.Data.Common.DbException>(() => Store(status));
 		using (var db = Open())
 		{
 			Assert.Equal(0, db.GetTable<Account>().Count());
