@@ -68,25 +68,25 @@ namespace SqlServerStandIn
 
 	class StandInTransaction : DbTransaction
 	{
-		internal readonly SqliteTransaction Sqlite;
+		readonly SqliteTransaction sqlite;
 		readonly DbConnection connection;
 
 		internal StandInTransaction(DbConnection connection, SqliteTransaction sqlite)
 		{
 			this.connection = connection;
-			Sqlite = sqlite;
+			this.sqlite = sqlite;
 		}
 
 		protected override DbConnection DbConnection => connection;
-		public override IsolationLevel IsolationLevel => Sqlite.IsolationLevel;
-		public override void Commit() => Sqlite.Commit();
-		public override void Rollback() => Sqlite.Rollback();
+		public override IsolationLevel IsolationLevel => sqlite.IsolationLevel;
+		public override void Commit() => sqlite.Commit();
+		public override void Rollback() => sqlite.Rollback();
 
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
-				Sqlite.Dispose();
+				sqlite.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -48,6 +48,6 @@ public abstract class DatabaseTest : IDisposable
 
 	public void Dispose()
 	{
-		System.IO.File.Delete(file);
+		File.Delete(file);
 	}
 }
