@@ -8,7 +8,7 @@ CREATE TABLE [dbo].[ProfileAttributeType] (
 
 CREATE TABLE [dbo].[Profiles] (
 	[ProfileID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL,
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
 	[ProfileName] NVarChar(100),
 	[CreateDate] SmallDateTime,
 	[LastUpdateDate] SmallDateTime,
@@ -22,15 +22,15 @@ CREATE TABLE [dbo].[Profiles] (
 	[AvatarMimeType] NVarChar(50),
 	[UseGravatar] Int,
 	[Hobby] NVarChar(250),
-	[JobID] Int,
+	[JobID] Int REFERENCES [Jobs] ([JobID]),
 	[StatusMarried] Bit,
-	[DiplomaID] Int,
+	[DiplomaID] Int REFERENCES [Diplomas] ([DiplomaID]),
 	[MyPlace] NVarChar(500),
 	[CoordX] Float,
 	[CoordY] Float,
 	[CoordZ] Float,
 	[Hidden] Bit,
-	[ServiceLocationTypeID] Int,
+	[ServiceLocationTypeID] Int REFERENCES [RouterChoosingServiceLocationTypes] ([ServiceLocationTypeID]),
 	[LocationID] Int
 );
 
@@ -45,7 +45,7 @@ CREATE TABLE [dbo].[SystemLocations] (
 	[CoordZ] Float,
 	[Hidden] Bit,
 	[ExtendUrlService] NVarChar(500),
-	[TypeLocationID] Int
+	[TypeLocationID] Int REFERENCES [TypeLocations] ([TypeSystemLocationID])
 );
 
 CREATE TABLE [dbo].[TypeLocations] (
@@ -62,7 +62,7 @@ CREATE TABLE [dbo].[MACAccessPointLocations] (
 	[NameLocation] NVarChar(250),
 	[Description] NVarChar(500),
 	[MAC] NVarChar(250),
-	[TypeLocationID] Int,
+	[TypeLocationID] Int REFERENCES [TypeLocations] ([TypeSystemLocationID]),
 	[ExtendUrlService] NVarChar(500),
 	[SSID] NVarChar(250)
 );
@@ -90,7 +90,7 @@ CREATE TABLE [dbo].[MessageFolders] (
 
 CREATE TABLE [dbo].[AlbumFiles] (
 	[AlbumFileID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int,
+	[AccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[TimeStamp] VarBinary,
 	[Title] NVarChar(500),
 	[CoordX] Float,
@@ -100,15 +100,15 @@ CREATE TABLE [dbo].[AlbumFiles] (
 	[Votes] Int,
 	[Placed] NVarChar(250),
 	[isComment] Bit,
-	[VisibilityID] Int,
-	[FileTypeID] Int,
+	[VisibilityID] Int REFERENCES [VisibilityLevels] ([VisibilityLevelID]),
+	[FileTypeID] Int REFERENCES [FileTypes] ([FileTypeID]),
 	[CreateDate] DateTime,
 	[ExtDescription] NVarChar,
 	[ExtUrl] NVarChar(500),
 	[LocationID] Int,
 	[Hidden] Bit,
-	[ServiceLocationTypeID] Int,
-	[DashboardID] NVarChar(50),
+	[ServiceLocationTypeID] Int REFERENCES [RouterChoosingServiceLocationTypes] ([ServiceLocationTypeID]),
+	[DashboardID] NVarChar(50) REFERENCES [DashBoards] ([DashBoardID]),
 	[urlThumnail] NVarChar(500)
 );
 
@@ -119,7 +119,7 @@ CREATE TABLE [dbo].[AlertTypes] (
 
 CREATE TABLE [dbo].[StatusUpdates] (
 	[StatusUpdateID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int,
+	[AccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[TimeStamp] VarBinary,
 	[ContentStatus] NVarChar(500),
 	[CoordX] Float,
@@ -129,17 +129,17 @@ CREATE TABLE [dbo].[StatusUpdates] (
 	[Votes] Int,
 	[Placed] NVarChar(250),
 	[isComment] Bit,
-	[VisibilityID] Int,
+	[VisibilityID] Int REFERENCES [VisibilityLevels] ([VisibilityLevelID]),
 	[CreateDate] DateTime,
 	[AttachLinkUrl] NVarChar(500),
 	[AttachPhotoUrl] NVarChar(500),
 	[AttachVideoUrl] NVarChar(500),
 	[AttachContent] NVarChar(500),
 	[ExtendServiceUrl] NVarChar(500),
-	[ServiceLocationTypeID] Int,
+	[ServiceLocationTypeID] Int REFERENCES [RouterChoosingServiceLocationTypes] ([ServiceLocationTypeID]),
 	[LocationID] Int,
 	[Hidden] Bit,
-	[DashBoardID] NVarChar(50)
+	[DashBoardID] NVarChar(50) REFERENCES [DashBoards] ([DashBoardID])
 );
 
 CREATE TABLE [dbo].[UserLocations] (
@@ -147,13 +147,13 @@ CREATE TABLE [dbo].[UserLocations] (
 	[NameLocation] NVarChar(150),
 	[Descripttion] NVarChar(500),
 	[CreateDate] DateTime,
-	[AccountID] Int,
+	[AccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[TimeStamp] rowversion DEFAULT (randomblob(8)),
 	[CoordX] Float,
 	[CoordY] Float,
 	[CoordZ] Float,
 	[Hidden] Bit,
-	[TypeLocationID] Int,
+	[TypeLocationID] Int REFERENCES [TypeLocations] ([TypeSystemLocationID]),
 	[ExtendUrlService] NVarChar(500)
 );
 
@@ -168,26 +168,26 @@ CREATE TABLE [dbo].[VisibilityLevels] (
 
 CREATE TABLE [dbo].[Comments] (
 	[CommentID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountCommentID] Int NOT NULL,
-	[AlbumFileID] Int NOT NULL
+	[AccountCommentID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[AlbumFileID] Int NOT NULL REFERENCES [AlbumFiles] ([AlbumFileID])
 );
 
 CREATE TABLE [dbo].[CommentStatusUpdates] (
 	[CommentStatusUpdateID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountCommentID] Int NOT NULL,
-	[StatusID] Int NOT NULL
+	[AccountCommentID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[StatusID] Int NOT NULL REFERENCES [StatusUpdates] ([StatusUpdateID])
 );
 
 CREATE TABLE [dbo].[Likes] (
 	[LikeID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountLikeID] Int NOT NULL,
-	[AlbumFileID] Int NOT NULL
+	[AccountLikeID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[AlbumFileID] Int NOT NULL REFERENCES [AlbumFiles] ([AlbumFileID])
 );
 
 CREATE TABLE [dbo].[StatusLikes] (
 	[StatusLikeID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountLikeID] Int NOT NULL,
-	[StatusID] Int NOT NULL
+	[AccountLikeID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[StatusID] Int NOT NULL REFERENCES [StatusUpdates] ([StatusUpdateID])
 );
 
 CREATE TABLE [dbo].[DashBoards] (
@@ -200,53 +200,53 @@ CREATE TABLE [dbo].[FileTypes] (
 
 CREATE TABLE [dbo].[Friends] (
 	[FriendID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL,
-	[MyFriendsAccountID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[MyFriendsAccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID])
 );
 
 CREATE TABLE [dbo].[FriendInvitations] (
 	[FriendInvitationID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID])
 );
 
 CREATE TABLE [dbo].[Groups] (
 	[GroupID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID])
 );
 
 CREATE TABLE [dbo].[GroupMembers] (
 	[GroupMemberID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID])
 );
 
 CREATE TABLE [dbo].[Alerts] (
 	[AlertID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL,
-	[AlertTypeID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[AlertTypeID] Int NOT NULL REFERENCES [AlertTypes] ([AlertTypeID])
 );
 
 CREATE TABLE [dbo].[Notifications] (
 	[NotificationID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[ToAccount] Int NOT NULL
+	[ToAccount] Int NOT NULL REFERENCES [Accounts] ([AccountID])
 );
 
 CREATE TABLE [dbo].[PrivacyFlags] (
 	[PrivacyFlagID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[VisibilityLevelID] Int NOT NULL
+	[VisibilityLevelID] Int NOT NULL REFERENCES [VisibilityLevels] ([VisibilityLevelID])
 );
 
 CREATE TABLE [dbo].[MessageRecipients] (
 	[MessageRecipientID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int NOT NULL,
-	[MessageID] Int NOT NULL,
-	[MessageStatusTypeID] Int NOT NULL,
-	[MessageFolderID] Int NOT NULL
+	[AccountID] Int NOT NULL REFERENCES [Accounts] ([AccountID]),
+	[MessageID] Int NOT NULL REFERENCES [Messages] ([MessageID]),
+	[MessageStatusTypeID] Int NOT NULL REFERENCES [MessageStatusType] ([MessageStatusTypeID]),
+	[MessageFolderID] Int NOT NULL REFERENCES [MessageFolders] ([MessageFolderID])
 );
 
 CREATE TABLE [dbo].[ProfileAttributes] (
 	[ProfileAttributeID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[ProfileID] Int NOT NULL,
-	[ProfileAttributeTypeID] Int NOT NULL
+	[ProfileID] Int NOT NULL REFERENCES [Profiles] ([ProfileID]),
+	[ProfileAttributeTypeID] Int NOT NULL REFERENCES [ProfileAttributeType] ([ProfileAttributeTypeID])
 );
 
 CREATE TABLE [dbo].[Jobs] (
@@ -278,12 +278,12 @@ CREATE TABLE [dbo].[Accounts] (
 
 CREATE TABLE [dbo].[Messages] (
 	[MessageID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[SentByAccountID] Int,
+	[SentByAccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[Subject] NVarChar(500),
 	[Body] NVarChar,
 	[CreateDate] SmallDateTime,
 	[TimeStamp] VarBinary,
-	[MessageTypeID] Int,
+	[MessageTypeID] Int REFERENCES [MessageTypes] ([MessageTypeID]),
 	[Placed] NVarChar(250),
 	[XCoordinator] Float,
 	[YCoordinator] Float,
@@ -317,9 +317,9 @@ CREATE TABLE [dbo].[Diplomas] (
 
 CREATE TABLE [dbo].[FavouritedPlaces] (
 	[FavouritePlaceID] INTEGER PRIMARY KEY AUTOINCREMENT,
-	[AccountID] Int,
+	[AccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[Hidden] Bit,
-	[ServiceLocationTypeID] Int,
+	[ServiceLocationTypeID] Int REFERENCES [RouterChoosingServiceLocationTypes] ([ServiceLocationTypeID]),
 	[LocationID] Int,
 	[ExtUrl] NVarChar(500),
 	[CoordX] Float,
@@ -333,7 +333,7 @@ CREATE TABLE [dbo].[Files] (
 	[FileSystemFolderID] Int,
 	[FileName] NVarChar(250),
 	[CreateDate] SmallDateTime,
-	[AccountID] Int,
+	[AccountID] Int REFERENCES [Accounts] ([AccountID]),
 	[IsPublishResource] Bit,
 	[DefaultFolderID] Int,
 	[Description] NVarChar(500),
@@ -341,7 +341,7 @@ CREATE TABLE [dbo].[Files] (
 	[Szie] Int,
 	[Extension] NVarChar(250),
 	[Title] NVarChar(250),
-	[AlbumFileID] Int,
+	[AlbumFileID] Int REFERENCES [AlbumFiles] ([AlbumFileID]),
 	[Hidden] Bit
 );
 

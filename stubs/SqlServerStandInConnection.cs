@@ -36,7 +36,7 @@ namespace SqlServerStandIn
 		{
 			bool isNew = !File.Exists(databaseFile);
 			sqlite.Open();
-			using (var attach = new SqliteCommand("ATTACH DATABASE @file AS dbo", sqlite))
+			using (var attach = new SqliteCommand("PRAGMA foreign_keys = ON; ATTACH DATABASE @file AS dbo", sqlite))
 			{
 				attach.Parameters.Add(new SqliteParameter("@file", databaseFile));
 				attach.ExecuteNonQuery();

@@ -37,6 +37,12 @@ public class JobTests : DatabaseTest
 			Assert.Same(attribute, attribute.ProfileAttributeType.ProfileAttributes.Single());
 			Assert.Same(read, attribute.Profile);
 		}
+		using (var db = Open())
+		{
+			// her profile still points at ann, so the database refuses to delete her
+			db.GetTable<Account>().DeleteOnSubmit(db.GetTable<Account>().Single());
+			Assert.ThrowsAny<System.Data.Common.DbException>(() => db.SubmitChanges());
+		}
 		DeleteAll(typeof(Account), typeof(Profile), typeof(Diploma), typeof(Job), typeof(RouterChoosingServiceLocationType), typeof(ProfileAttribute), typeof(ProfileAttributeType));
 	}
 
