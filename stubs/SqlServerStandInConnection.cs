@@ -16,7 +16,7 @@ namespace SqlServerStandIn
 		readonly SqliteConnection sqlite = new SqliteConnection("Data Source=:memory:");
 		readonly string databaseFile, schemaFile;
 
-		// databaseFile: the SQLite file; schemaFile: SQL run once, when the file is new
+		// databaseFile: the SQLite file; schemaFile: SQL run once, when the file is new or empty
 		public SqlServerStandInConnection(string databaseFile, string schemaFile)
 		{
 			ConnectionString = "Data Source=" + databaseFile + ";MultipleActiveResultSets=true";
@@ -34,7 +34,7 @@ namespace SqlServerStandIn
 
 		public override void Open()
 		{
-			bool isNew = !File.Exists(databaseFile);
+			bool isNew = !File.Exists(databaseFile) || new FileInfo(databaseFile).Length == 0;
 			sqlite.Open();
 			using (var attach = new SqliteCommand("PRAGMA foreign_keys = ON; ATTACH DATABASE @file AS dbo", sqlite))
 			{

@@ -9,7 +9,7 @@ using Xunit;
 public abstract class DatabaseTest : IDisposable
 {
 	static readonly string schema = Path.Combine(Path.GetDirectoryName(typeof(DatabaseTest).Assembly.Location), "Schema.sql");
-	readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+	readonly string file = Path.GetTempFileName();
 
 	protected DataContext Open()
 	{
