@@ -20,13 +20,9 @@ namespace SyvaVex.Net.SyvaVex.DomainServices {
 		
 		private EntitySet<Profile> _Profiles;
 		
-    #pragma warning disable 0067
     public event PropertyChangingEventHandler PropertyChanging;
-    #pragma warning restore 0067
     
-    #pragma warning disable 0067
     public event PropertyChangedEventHandler PropertyChanged;
-    #pragma warning restore 0067
 
 		public Diploma()
 		{
@@ -157,13 +153,9 @@ namespace SyvaVex.Net.SyvaVex.DomainServices {
 		
 		private EntityRef<RouterChoosingServiceLocationType> _RouterChoosingServiceLocationType;
 		
-    #pragma warning disable 0067
     public event PropertyChangingEventHandler PropertyChanging;
-    #pragma warning restore 0067
     
-    #pragma warning disable 0067
     public event PropertyChangedEventHandler PropertyChanged;
-    #pragma warning restore 0067
 		
 		public FavouritedPlace()
 		{
@@ -466,13 +458,9 @@ namespace SyvaVex.Net.SyvaVex.DomainServices {
 		
 		private EntityRef<AlbumFile> _AlbumFile;
 		
-    #pragma warning disable 0067
     public event PropertyChangingEventHandler PropertyChanging;
-    #pragma warning restore 0067
     
-    #pragma warning disable 0067
     public event PropertyChangedEventHandler PropertyChanged;
-    #pragma warning restore 0067
 
 		public File()
 		{
